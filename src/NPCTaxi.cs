@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Windows.Forms.VisualStyles;
 using System.Linq;
-using Rage.ConsoleCommands;
 
 namespace NPCTaxi
 {
