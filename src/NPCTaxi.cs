@@ -1271,6 +1271,7 @@ namespace NPCTaxi
 			power = 2000;
 			// A 25 tick countdown, shown as 1 second, which is the lower bound of the timer page.
 			realTimer = 25;
+			timerToSeconds = 1;
 			// Only horses are on at start. humans is never set here, so it keeps the bool default
 			// of false.
 			horses = true;
@@ -1384,8 +1385,7 @@ namespace NPCTaxi
 							}
 						}
 						// The shown seconds assume 25 countdown ticks per second, so 25 maps to 1
-						// and 125 to 5. Before this page is first opened, timerToSeconds keeps its
-						// default until a key press or a visit updates it.
+						// and 125 to 5.
 						switch (realTimer)
 						{
 							case 25:

@@ -81,8 +81,7 @@ namespace NPCTaxi.Tests
 		public void TimerHoldsAtOneAndFiveSeconds()
 		{
 			Plugin run = Plugin.Run("Right", "Right", "Down", "Down", "Up", Plugin.Times(5, "Up"), "Down", "");
-			// The page shows its seconds before it first works them out.
-			List<string> values = Values(run, "Timer For Ped Explosion: ").Where(v => v != "0 seconds").ToList();
+			List<string> values = Values(run, "Timer For Ped Explosion: ");
 			Assert.Equal(new[] { "1", "2", "3", "4", "5", "4" }.Select(s => s + " seconds"), values);
 		}
 
