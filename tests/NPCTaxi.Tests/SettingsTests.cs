@@ -39,13 +39,12 @@ namespace NPCTaxi.Tests
 		public void RightWalksEveryPageWithItsDefaultAndWrapsToPage0()
 		{
 			Plugin run = Plugin.Run(Plugin.Times(14, "Right"));
-			string[] help = run.Events("help: ");
 			Assert.Equal(new[]
 			{
 				"Time to vaporize some horses!",
 				Page0,
 				"Make Ped Explode: False",
-				help[3],
+				"Timer For Ped Explosion: 1 seconds",
 				"Launch Power: 2000",
 				"Set Ped On Fire: False",
 				"Horses In List: True",
@@ -58,8 +57,7 @@ namespace NPCTaxi.Tests
 				"All Explosions Radius: 8",
 				"Hide Notifications While Launching: False",
 				Page0,
-			}, help);
-			Assert.StartsWith("Timer For Ped Explosion: ", help[3]);
+			}, run.Events("help: "));
 		}
 
 		[Fact]
