@@ -1980,9 +1980,6 @@ namespace NPCTaxi
 					{
 						reset = false;
 						if (!hidden) Game.DisplayHelp("Ready To Shoot.");
-						// Dismiss releases the plugin's hold on the ped, so the game may clean it
-						// up once it is no longer in use.
-						bulletHorse.Dismiss();
 					}
 					else if (!bulletHorse.Exists())
 					{
@@ -2125,6 +2122,9 @@ namespace NPCTaxi
 							// unit search radius and no time limit (-1).
 							bulletHorse.Tasks.FightAgainstClosestHatedTarget(10f, -1);
 						}
+						// Dismiss releases the plugin's hold on the ped only once the shot has let
+						// it go, so the game may clean it up once it is no longer in use.
+						bulletHorse.Dismiss();
 					}
 				}
 			}

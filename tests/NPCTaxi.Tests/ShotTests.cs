@@ -72,7 +72,6 @@ namespace NPCTaxi.Tests
 				"13: help: Working...",
 				"13: help: Working... 0",
 				"13: help: Ready To Shoot.",
-				"13: ped 1 dismissed",
 				"13: ped 1 ragdolled",
 				"13: ped 1 moved to (10, 27, 5)",
 				"13: ped 1 turned to face (0, -1, 0)",
@@ -92,6 +91,8 @@ namespace NPCTaxi.Tests
 			Assert.Equal(31, run.FrameOf("help: PedShot Ready."));
 			Assert.Equal(31, run.FrameOf("ped 1 no longer invincible"));
 			Assert.Equal(32, run.FrameOf(Fight));
+			// Held and flying, the ped stays the plugin's; it is released only once let go.
+			Assert.Equal(32, run.FrameOf("ped 1 dismissed"));
 			Assert.DoesNotContain(run.Lines, l => l.Contains("explosion") || l.Contains("deleted") || l.Contains("fire"));
 		}
 
