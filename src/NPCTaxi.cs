@@ -2231,10 +2231,13 @@ namespace NPCTaxi
 			return dir;
 		}
 
-		//Called when the plugin is unloaded. It currently does nothing.
+		//Called when the plugin is unloaded. A ped still held or in flight is released to the game.
 		public static void End()
 		{
-
+			if ((holding || shooting) && bulletHorse.Exists())
+			{
+				bulletHorse.Dismiss();
+			}
 		}
 	}
 }

@@ -77,6 +77,7 @@ namespace NPCTaxi.Tests
 				"13: ped 1 turned to face (0, -1, 0)",
 				"14: ped 1 moved to (-7, 0, 0)",
 				"14: ped 1 turned to face (1, 0, 0)",
+				"15: ped 1 dismissed",
 				"15: unloaded",
 			}, run.Lines.SkipWhile(l => !l.StartsWith("13:")));
 		}
