@@ -2152,7 +2152,7 @@ namespace NPCTaxi
 			// Heading is measured around Z with 0 facing +Y, and positive angles turn toward -X,
 			// which is why X takes the negated sine. For example, heading 90 and pitch 0 give (-1,
 			// 0, 0), and heading 0 gives (0, 1, 0).
-			result.X = (float)(-(float)Math.Sin(z)) * num;
+			result.X = -(float)Math.Sin(z) * num;
 			result.Y = (float)Math.Cos(z) * num;
 			// The vertical part depends on pitch alone. A pitch of 30 degrees gives Z = 0.5, and
 			// the horizontal parts are then scaled by cos 30, about 0.866.
