@@ -2145,15 +2145,15 @@ namespace NPCTaxi
 			float x = rot->X * 0.017453292f;
 			// The cosine of the pitch scales the horizontal part of the direction, so the three
 			// components together form a vector of length 1. Looking straight ahead (pitch 0)
-			// gives num = 1, and looking 60 degrees up gives num = 0.5. Math.Abs keeps the
+			// gives cosPitch = 1, and looking 60 degrees up gives cosPitch = 0.5. Math.Abs keeps the
 			// horizontal heading from flipping when the pitch leaves the -90 to 90 range.
-			float num = Math.Abs((float)Math.Cos(x));
+			float cosPitch = Math.Abs((float)Math.Cos(x));
 			Vector3 result;
 			// Heading is measured around Z with 0 facing +Y, and positive angles turn toward -X,
 			// which is why X takes the negated sine. For example, heading 90 and pitch 0 give (-1,
 			// 0, 0), and heading 0 gives (0, 1, 0).
-			result.X = -(float)Math.Sin(z) * num;
-			result.Y = (float)Math.Cos(z) * num;
+			result.X = -(float)Math.Sin(z) * cosPitch;
+			result.Y = (float)Math.Cos(z) * cosPitch;
 			// The vertical part depends on pitch alone. A pitch of 30 degrees gives Z = 0.5, and
 			// the horizontal parts are then scaled by cos 30, about 0.866.
 			result.Z = (float)Math.Sin(x);
@@ -2202,9 +2202,9 @@ namespace NPCTaxi
 			Vector3 dir = Camera.GameplayCamera.Position;
 			float z = rot.Z * 0.017453292f;
 			float x = rot.X * 0.017453292f;
-			float num = Math.Abs((float)Math.Cos(x));
-			dir.X = (float)(-Math.Sin(z)) * num;
-			dir.Y = (float)Math.Cos(z) * num;
+			float cosPitch = Math.Abs((float)Math.Cos(x));
+			dir.X = (float)(-Math.Sin(z)) * cosPitch;
+			dir.Y = (float)Math.Cos(z) * cosPitch;
 			dir.Z = (float)Math.Sin(x);
 			return dir;
 		}
@@ -2220,11 +2220,11 @@ namespace NPCTaxi
 			Vector3 dir = Camera.GameplayCamera.Position;
 			float z = rot.Z * 0.017453292f;
 			float x = rot.X * 0.017453292f;
-			float num = Math.Abs((float)Math.Cos(x));
-			// num is added to distance here instead of multiplied, so the horizontal offset never
+			float cosPitch = Math.Abs((float)Math.Cos(x));
+			// cosPitch is added to distance here instead of multiplied, so the horizontal offset never
 			// falls below distance, even when looking steeply up or down.
-			dir.X = dir.X + (-(float)Math.Sin(z)) * (num + distance);
-			dir.Y = dir.Y + (float)Math.Cos(z) * (num + distance);
+			dir.X = dir.X + (-(float)Math.Sin(z)) * (cosPitch + distance);
+			dir.Y = dir.Y + (float)Math.Cos(z) * (cosPitch + distance);
 			// The vertical offset uses a fixed 8 rather than distance, so pitch alone sets how far
 			// above or below the camera the ped appears.
 			dir.Z = dir.Z + (float)Math.Sin(x) * 8;
