@@ -2217,18 +2217,18 @@ namespace NPCTaxi
 		private static Vector3 GetCoordsFromCam(int distance)
 		{
 			Vector3 rot = Camera.GameplayCamera.Rotation.ToVector();
-			Vector3 dir = Camera.GameplayCamera.Position;
+			Vector3 coords = Camera.GameplayCamera.Position;
 			float z = rot.Z * 0.017453292f;
 			float x = rot.X * 0.017453292f;
 			float cosPitch = Math.Abs((float)Math.Cos(x));
 			// cosPitch is added to distance here instead of multiplied, so the horizontal offset never
 			// falls below distance, even when looking steeply up or down.
-			dir.X = dir.X + (-(float)Math.Sin(z)) * (cosPitch + distance);
-			dir.Y = dir.Y + (float)Math.Cos(z) * (cosPitch + distance);
+			coords.X = coords.X + (-(float)Math.Sin(z)) * (cosPitch + distance);
+			coords.Y = coords.Y + (float)Math.Cos(z) * (cosPitch + distance);
 			// The vertical offset uses a fixed 8 rather than distance, so pitch alone sets how far
 			// above or below the camera the ped appears.
-			dir.Z = dir.Z + (float)Math.Sin(x) * 8;
-			return dir;
+			coords.Z = coords.Z + (float)Math.Sin(x) * 8;
+			return coords;
 		}
 
 		//Called when the plugin is unloaded. A ped still held or in flight is released to the game.
